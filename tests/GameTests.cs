@@ -1,4 +1,4 @@
-// Plays each job as Main does.
+// Plays the game as Main does.
 using UnityEngine;
 using Xunit;
 
